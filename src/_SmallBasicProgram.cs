@@ -27,7 +27,7 @@ internal sealed class _SmallBasicProgram
     /// The entry point of the program.
     /// </summary>
     [System.STAThreadAttribute()]
-    internal static void _Main()
+    internal static void Main()
     {
         Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
         // The version text is appended to the window title, the about box and the warning dialog
