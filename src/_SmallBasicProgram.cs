@@ -34,8 +34,8 @@ internal sealed class _SmallBasicProgram
         // titles, so it only needs changing here.
         wersja = (Microsoft.SmallBasic.Library.Primitive)"1.0";
         Microsoft.SmallBasic.Library.GraphicsWindow.Title = (Microsoft.SmallBasic.Library.Primitive)"Procenty " + wersja;
-        // The temporary title is shown while the controls are built. Line 85 restores the real
-        // title once the layout is complete.
+        // The temporary title is shown while the controls are built. The real title is set back
+        // once the layout is complete.
         Microsoft.SmallBasic.Library.GraphicsWindow.Title = (Microsoft.SmallBasic.Library.Primitive)"Proszę czekać...";
         Microsoft.SmallBasic.Library.GraphicsWindow.BackgroundColor = (Microsoft.SmallBasic.Library.Primitive)"#DDFFDD";
         Microsoft.SmallBasic.Library.GraphicsWindow.BrushColor = (Microsoft.SmallBasic.Library.Primitive)"#004600";
@@ -98,7 +98,7 @@ internal sealed class _SmallBasicProgram
         // attached only after all controls exist.
         Microsoft.SmallBasic.Library.Controls.ButtonClicked += new Microsoft.SmallBasic.Library.SmallBasicCallback(przycisk);
         Microsoft.SmallBasic.Library.GraphicsWindow.Title = (Microsoft.SmallBasic.Library.Primitive)"Procenty " + wersja;
-        // Small Basic keeps the graphics window and its event handler alive after _Main returns.
+        // Small Basic keeps the graphics window and its event handler alive after Main returns.
         // This call pauses only if the text window is visible, which nothing here opens.
         Microsoft.SmallBasic.Library.TextWindow.PauseIfVisible();
         Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.EndProgram();
@@ -112,7 +112,7 @@ internal sealed class _SmallBasicProgram
     internal static void przycisk()
     {
         // Small Basic names buttons "Button1", "Button2" and so on, in the order AddButton is
-        // called in _Main. Button1 to Button3 are the three ">>" buttons, and Button4 to Button7
+        // called in Main. Button1 to Button3 are the three ">>" buttons, and Button4 to Button7
         // are "przykłady", "pokaż obliczenia", "wyczyść" and "o programie". Reordering the
         // AddButton calls changes which branch each button runs.
         if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Controls.LastClickedButton == (Microsoft.SmallBasic.Library.Primitive)"Button1"))
