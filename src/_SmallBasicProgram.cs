@@ -125,8 +125,7 @@ internal sealed class _SmallBasicProgram
             liczenie2 = liczenie1 * tekst2;
             wynik_koncowy = liczenie2;
             Microsoft.SmallBasic.Library.Shapes.SetText(wynik, wynik_koncowy);
-            // The worked line repeats the raw box texts, so it shows exactly what was typed,
-            // including any comma that made the result zero.
+            // The worked line repeats the raw box texts, so it shows exactly what was typed.
             Microsoft.SmallBasic.Library.Controls.SetTextBoxText(obliczenia, tekst1 + (Microsoft.SmallBasic.Library.Primitive)"% * " + tekst2 + (Microsoft.SmallBasic.Library.Primitive)" = " + liczenie1 + (Microsoft.SmallBasic.Library.Primitive)" * " + tekst2 + (Microsoft.SmallBasic.Library.Primitive)" = " + liczenie2);
         }
         
@@ -276,8 +275,7 @@ internal sealed class _SmallBasicProgram
             }
         }
         
-        // Clearing resets inputs, result and worked line, but not wynik_koncowy. A zero left from
-        // a previous calculation therefore still triggers the warning after this click.
+        // Clearing resets inputs, result and worked line, but not wynik_koncowy.
         if (Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(Microsoft.SmallBasic.Library.Controls.LastClickedButton == (Microsoft.SmallBasic.Library.Primitive)"Button6"))
         {
             Microsoft.SmallBasic.Library.Controls.SetTextBoxText(procentdanejliczby1, (Microsoft.SmallBasic.Library.Primitive)"");
